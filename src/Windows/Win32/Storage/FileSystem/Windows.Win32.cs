@@ -4,7 +4,7 @@
 // </auto-generated>
 namespace Windows.Win32.Storage.FileSystem
 {
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2217:Do not mark enums with FlagsAttribute", Justification = "Imported from native code.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2217:Do not mark enums with FlagsAttribute", Justification = "Imported from native code.")]
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.2.138-beta+f3247a3e2a")]
     internal enum VS_FIXEDFILEINFO_FILE_OS : int
     {

@@ -36,7 +36,7 @@ namespace ch.iterate.mountainduck.windows.Controller
         private readonly ch.cyberduck.core.Controller controller;
         private readonly IDialogService dialogService;
         private readonly IDispatch dispatch;
-        private readonly Preferences preferences;
+        private readonly ch.cyberduck.core.preferences.Preferences preferences;
 
         public TrialController(ch.cyberduck.core.Controller controller, IDispatch dispatch,
             IDialogService dialogService)
@@ -127,7 +127,7 @@ namespace ch.iterate.mountainduck.windows.Controller
         public class DialogUpgradeLicenseVerifierCallback : LicenseVerifierCallback
         {
             private readonly TrialController trialController;
-            private readonly Preferences preferences;
+            private readonly ch.cyberduck.core.preferences.Preferences preferences;
 
             public DialogUpgradeLicenseVerifierCallback(TrialController trialController)
             {
@@ -168,7 +168,7 @@ namespace ch.iterate.mountainduck.windows.Controller
         {
             private readonly IAppService appService;
             private readonly BrowserLauncher launcher;
-            private readonly Preferences preferences;
+            private readonly ch.cyberduck.core.preferences.Preferences preferences;
             private readonly TrialController trialController;
 
             public ShutdownCallback(TrialController trialController)
@@ -258,7 +258,7 @@ namespace ch.iterate.mountainduck.windows.Controller
         public class TrialCallback : TrialKeyLicenseService.Callback, LicenseVerifierCallback
         {
             private readonly BrowserLauncher launcher;
-            private readonly Preferences preferences;
+            private readonly ch.cyberduck.core.preferences.Preferences preferences;
             private readonly TrialController trialController;
 
             public TrialCallback(TrialController trialController)

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Windows.Win32.System.Diagnostics.Debug
+{
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    internal struct MINIDUMP_VM_QUERY_CALLBACK
+    {
+        internal ulong Offset;
+    }
+}

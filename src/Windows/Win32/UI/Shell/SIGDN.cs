@@ -1,0 +1,17 @@
+namespace Windows.Win32.UI.Shell
+{
+    // The form of name that IShellItem.GetDisplayName returns.
+    internal enum SIGDN
+    {
+        SIGDN_NORMALDISPLAY = 0x00000000,
+        SIGDN_PARENTRELATIVEPARSING = unchecked((int)0x80018001),
+        SIGDN_DESKTOPABSOLUTEPARSING = unchecked((int)0x80028000),
+        SIGDN_PARENTRELATIVEEDITING = unchecked((int)0x80031001),
+        SIGDN_DESKTOPABSOLUTEEDITING = unchecked((int)0x8004C000),
+        SIGDN_FILESYSPATH = unchecked((int)0x80058000),
+        SIGDN_URL = unchecked((int)0x80068000),
+        SIGDN_PARENTRELATIVEFORADDRESSBAR = unchecked((int)0x8007C001),
+        SIGDN_PARENTRELATIVE = unchecked((int)0x80080001),
+        SIGDN_PARENTRELATIVEFORUI = unchecked((int)0x80094001),
+    }
+}

@@ -1,0 +1,13 @@
+using ch.cyberduck.core.local;
+using ch.cyberduck.core.preferences;
+
+namespace ch.iterate.mountainduck.windows.Controller
+{
+    public class HelpCommand : MenuCommand
+    {
+        public override void Execute(object parameter)
+        {
+            BrowserLauncherFactory.get().open(PreferencesFactory.get().getProperty("website.help"));
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ch.iterate.mountainduck.windows.Services.Interfaces
+{
+    public interface IMountService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ch.iterate.mountainduck.windows.Views
+{
+    public class BookmarkWindow : Window
+    {
+    }
+}
