@@ -19,10 +19,5 @@ namespace java.time
         {
             return millis / (60 * 1000);
         }
-
-        public long toMillis()
-        {
-            return millis;
-        }
     }
 }

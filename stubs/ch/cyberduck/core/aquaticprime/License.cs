@@ -42,7 +42,7 @@ namespace ch.cyberduck.core.aquaticprime
         /// The signature check. The maker's key that it needs is not available, so no licence
         /// passes; the callback hears why.
         /// </summary>
-        public virtual bool verify(LicenseVerifierCallback callback)
+        public bool verify(LicenseVerifierCallback callback)
         {
             callback.failure(new InvalidLicenseException(file == null
                 ? "No registration key is installed."
