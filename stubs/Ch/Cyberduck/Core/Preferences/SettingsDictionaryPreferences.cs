@@ -1,7 +1,6 @@
 // Stand-in for the Windows layer's SettingsDictionaryPreferences: keeps the user's values in a
 // settings file in the user's application data folder and reads them back at start.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -11,8 +10,6 @@ namespace Ch.Cyberduck.Core.Preferences
 {
     public class SettingsDictionaryPreferences : global::ch.cyberduck.core.preferences.Preferences
     {
-        private readonly Dictionary<string, string> values = new Dictionary<string, string>();
-
         /// <summary>
         /// %APPDATA%\&lt;application.datafolder.name&gt;\settings.xml
         /// </summary>
@@ -88,7 +85,6 @@ namespace Ch.Cyberduck.Core.Preferences
                 var property = (string) setting.Attribute("key");
                 var value = (string) setting.Attribute("value");
                 values[property] = value;
-                base.setProperty(property, value);
             }
         }
 
@@ -98,7 +94,6 @@ namespace Ch.Cyberduck.Core.Preferences
         public override void setProperty(string property, string value)
         {
             base.setProperty(property, value);
-            values[property] = value;
             var file = SettingsFile;
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             new XDocument(new XElement("settings", values

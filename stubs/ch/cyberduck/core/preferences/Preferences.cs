@@ -9,7 +9,10 @@ namespace ch.cyberduck.core.preferences
     public abstract class Preferences
     {
         private readonly Dictionary<string, string> defaults = new Dictionary<string, string>();
-        private readonly Dictionary<string, string> values = new Dictionary<string, string>();
+        /// <summary>
+        /// The user's values; subclasses store them.
+        /// </summary>
+        protected readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
         public void setDefault(string property, string value)
         {
