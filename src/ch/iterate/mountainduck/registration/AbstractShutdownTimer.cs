@@ -6,7 +6,8 @@ using java.time;
 namespace ch.iterate.mountainduck.registration
 {
     /// <summary>
-    /// Runs the countdown as a one-shot timer. Registering again restarts it.
+    /// Runs the countdown as a timer whose period is its delay, so it starts again each time it
+    /// ends until it is unregistered. Registering again restarts it.
     /// </summary>
     public abstract class AbstractShutdownTimer : ShutdownTimer
     {
@@ -16,8 +17,8 @@ namespace ch.iterate.mountainduck.registration
 
         public Duration register(Callback callback)
         {
-            var next = new Timer(state => callback.done(), null, TimeSpan.FromMinutes(Delay.toMinutes()),
-                Timeout.InfiniteTimeSpan);
+            var delay = TimeSpan.FromMinutes(Delay.toMinutes());
+            var next = new Timer(state => callback.done(), null, delay, delay);
             Interlocked.Exchange(ref timer, next)?.Dispose();
             return Delay;
         }
