@@ -27,10 +27,10 @@ namespace ch.iterate.mountainduck.preferences
         {
             return new Dictionary<string, string>
             {
-                {"website.buy", "https://mountainduck.io/buy/"},
-                {"website.upgrade", "https://mountainduck.io/upgrade/"},
-                {"website.help", "https://mountainduck.io/help/"},
-                {"website.quota", "https://mountainduck.io/quota/"},
+                {"website.buy", "https://example.com/buy/"},
+                {"website.upgrade", "https://example.com/upgrade/"},
+                {"website.help", "https://example.com/help/"},
+                {"website.quota", "https://example.com/quota/"},
                 {"app.icon.idle.index", "0"},
                 {"nativity.contextmenu.icon.reload.name", "reload.ico"}
             };
