@@ -9,7 +9,7 @@ namespace TrayClient.Tests.Collections
 {
     public class CallbackMenuEnumerableTests
     {
-        // Menu entries stand for MenuItems; not strings, which the enumerable descends into.
+        // Menu entries stand for MenuItems.
         private static readonly object About = new object(), Help = new object(), Quit = new object();
 
         private bool helpEnabled;
@@ -57,11 +57,11 @@ namespace TrayClient.Tests.Collections
         }
 
         [Fact]
-        public void StringsAreDescendedIntoAsCharacters()
+        public void TextItemsStayWhole()
         {
-            var menu = new CallbackMenuEnumerable(() => new object[] {"ab", 'c'});
+            var menu = new CallbackMenuEnumerable(() => new object[] {"ab", new[] {"c"}});
 
-            Assert.Equal(new object[] {'a', 'b', 'c'}, menu.Cast<object>());
+            Assert.Equal(new object[] {"ab", "c"}, menu.Cast<object>());
         }
     }
 }

@@ -43,9 +43,8 @@ namespace ch.iterate.mountainduck.windows.Collections
                     // example [a, [b, c], d] yields a, b, c, d.
                     stack.Push(current);
 
-                    // Any IEnumerable is descended into, strings included, since a string
-                    // implements IEnumerable.
-                    if (current.Current is IEnumerable enumerable)
+                    // Any IEnumerable is descended into, except a string, which stays one item.
+                    if (current.Current is IEnumerable enumerable && !(current.Current is string))
                     {
                         stack.Push(enumerable.GetEnumerator());
                     }
