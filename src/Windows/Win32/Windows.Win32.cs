@@ -82,8 +82,8 @@ namespace Windows.Win32
         }
 
         /// <summary>
-        /// Hands back a copy of the ITEMIDLIST the native pointer addresses, not the pointer.
-        /// Nothing here frees the native allocation.
+        /// Hands back a copy of the ITEMIDLIST the native pointer addresses, not the pointer, and
+        /// frees the native allocation. The copy holds the list's head only.
         /// </summary>
         internal static unsafe HRESULT SHILCreateFromPath(string pszPath, out ITEMIDLIST? ppidl, ref uint rgfInOut)
         {
@@ -96,6 +96,7 @@ namespace Windows.Win32
                     // A null native result becomes a null nullable, so callers must test HasValue
                     // before reading the list.
                     ppidl = local__2 == null ? (ITEMIDLIST?)null : *local__2;
+                    Marshal.FreeCoTaskMem((IntPtr)local__2);
                     return __result;
                 }
             }
