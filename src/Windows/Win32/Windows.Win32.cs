@@ -16,11 +16,11 @@ namespace Windows.Win32
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.2.138-beta+f3247a3e2a")]
     internal static class PInvoke
     {
-        internal const uint DISPID_DOCUMENTCOMPLETE = (uint)259;
-        internal const uint DISPID_NAVIGATECOMPLETE2 = (uint)252;
-        internal const uint DISPID_WINDOWREGISTERED = (uint)200;
-        internal const uint DISPID_WINDOWREVOKED = (uint)201;
-        internal const uint FILE_NAMED_STREAMS = (uint)262144;
+        internal const uint DISPID_DOCUMENTCOMPLETE = 259;
+        internal const uint DISPID_NAVIGATECOMPLETE2 = 252;
+        internal const uint DISPID_WINDOWREGISTERED = 200;
+        internal const uint DISPID_WINDOWREVOKED = 201;
+        internal const uint FILE_NAMED_STREAMS = 262144;
         /// <summary>
         /// Taken from the Guid attribute of the ShellWindows type, so it changes with that
         /// declaration.
@@ -32,7 +32,7 @@ namespace Windows.Win32
         /// Built field by field from fixed values to serve as the service id for
         /// IUnknown_QueryService.
         /// </summary>
-        internal static readonly Guid SID_STopLevelBrowser = new Guid(unchecked((uint)0x4C96BE40), unchecked((ushort)0x915C), unchecked((ushort)0x11CF), unchecked((byte)0x99), unchecked((byte)0xd3), unchecked((byte)0x00), unchecked((byte)0xAA), unchecked((byte)0x00), unchecked((byte)0x4A), unchecked((byte)0xE8), unchecked((byte)0x37));
+        internal static readonly Guid SID_STopLevelBrowser = new Guid(0x4C96BE40, 0x915C, 0x11CF, 0x99, 0xd3, 0x00, 0xAA, 0x00, 0x4A, 0xE8, 0x37);
         /// <summary>
         /// The interface id comes from T's Guid attribute, so T must be a COM interface type. On a
         /// failed HRESULT the output is null and the cast still succeeds, so check the result
@@ -52,14 +52,11 @@ namespace Windows.Win32
         {
             // The Guid pointers are valid only inside these fixed blocks, so the native call has
             // to happen here.
-            fixed (global::System.Guid* local__2 = &riid)
+            fixed (global::System.Guid* local_riid = &riid)
             {
-                fixed (global::System.Guid* local__3 = &rclsid)
+                fixed (global::System.Guid* local_rclsid = &rclsid)
                 {
-                    object __ppv_native;
-                    var __result = CoCreateInstance((Guid*)local__3, pUnkOuter, dwClsContext, (Guid*)local__2, out __ppv_native);
-                    ppv = __ppv_native;
-                    return __result;
+                    return CoCreateInstance(local_rclsid, pUnkOuter, dwClsContext, local_riid, out ppv);
                 }
             }
 
@@ -73,9 +70,9 @@ namespace Windows.Win32
             {
                 // The caller's out variable is pinned so the native side can write the allocated
                 // list pointer straight into it.
-                fixed (ITEMIDLIST** local__2 = &ppidl)
+                fixed (ITEMIDLIST** local_ppidl = &ppidl)
                 {
-                    return SHILCreateFromPath((PCWSTR)local_pszPath, local__2, rgfInOut);
+                    return SHILCreateFromPath((PCWSTR)local_pszPath, local_ppidl, rgfInOut);
                 }
             }
 
@@ -91,12 +88,12 @@ namespace Windows.Win32
             {
                 fixed (char* local_pszPath = pszPath)
                 {
-                    ITEMIDLIST* local__2 = null;
-                    var __result = SHILCreateFromPath((PCWSTR)local_pszPath, &local__2, local_rgfInOut);
+                    ITEMIDLIST* local_ppidl = null;
+                    var __result = SHILCreateFromPath((PCWSTR)local_pszPath, &local_ppidl, local_rgfInOut);
                     // A null native result becomes a null nullable, so callers must test HasValue
                     // before reading the list.
-                    ppidl = local__2 == null ? (ITEMIDLIST?)null : *local__2;
-                    Marshal.FreeCoTaskMem((IntPtr)local__2);
+                    ppidl = local_ppidl == null ? (ITEMIDLIST?)null : *local_ppidl;
+                    Marshal.FreeCoTaskMem((IntPtr)local_ppidl);
                     return __result;
                 }
             }
@@ -109,11 +106,11 @@ namespace Windows.Win32
         /// </summary>
         internal static unsafe HRESULT IUnknown_QueryService(object punk, in Guid guidService, in Guid riid, out object ppvOut)
         {
-            fixed (global::System.Guid* local__2 = &riid)
+            fixed (global::System.Guid* local_riid = &riid)
             {
-                fixed (global::System.Guid* local__3 = &guidService)
+                fixed (global::System.Guid* local_guidService = &guidService)
                 {
-                    return IUnknown_QueryService(punk, (Guid*)local__3, (Guid*)local__2, out ppvOut);
+                    return IUnknown_QueryService(punk, local_guidService, local_riid, out ppvOut);
                 }
             }
 
@@ -591,9 +588,9 @@ namespace Windows.Win32
         /// </summary>
         internal static unsafe void FindConnectionPoint(this IConnectionPointContainer @this, in Guid riid, out IConnectionPoint ppCP)
         {
-            fixed (global::System.Guid* local__2 = &riid)
+            fixed (global::System.Guid* local_riid = &riid)
             {
-                @this.FindConnectionPoint((Guid*)local__2, out ppCP);
+                @this.FindConnectionPoint(local_riid, out ppCP);
             }
 
         }
@@ -612,7 +609,7 @@ namespace Windows.Win32
         {
             fixed (global::System.Guid* local_pIID = &pIID)
             {
-                @this.GetConnectionInterface((Guid*)local_pIID);
+                @this.GetConnectionInterface(local_pIID);
             }
 
         }
