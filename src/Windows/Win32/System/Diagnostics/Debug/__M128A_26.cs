@@ -84,8 +84,7 @@ namespace Windows.Win32.System.Diagnostics.Debug
         /// items are ignored.</notes>
         public static unsafe implicit operator __M128A_26(scoped ReadOnlySpan<M128A> value)
         {
-            __M128A_26 result = default;
-            Unsafe.SkipInit(out result);
+            Unsafe.SkipInit(out __M128A_26 result);
             Span<M128A> resultSpan = new(&result._0, SpanLength);
             // The copy fills slots 0 to value.Length - 1, so value.Length must be at most 26 for
             // the clear below to get a valid range.

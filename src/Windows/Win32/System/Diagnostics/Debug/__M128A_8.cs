@@ -64,8 +64,7 @@ namespace Windows.Win32.System.Diagnostics.Debug
         /// items are ignored.</notes>
         public static unsafe implicit operator __M128A_8(scoped ReadOnlySpan<M128A> value)
         {
-            __M128A_8 result = default;
-            Unsafe.SkipInit(out result);
+            Unsafe.SkipInit(out __M128A_8 result);
             Span<M128A> resultSpan = new(&result._0, SpanLength);
             // Fills slots 0 to value.Length - 1, so the clear below needs value.Length to be at
             // most 8.
